@@ -1609,7 +1609,7 @@ namespace NotifyApp.GALLENEXMailCore {
             }
         }
         
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:mailcoreapi#AddSMSKeyword", RequestNamespace="urn:mailcoreapi", ResponseNamespace="urn:mailcoreapi")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:mailcoreapi#RemoveSMSKeyword", RequestNamespace="urn:mailcoreapi", ResponseNamespace="urn:mailcoreapi")]
         [return: System.Xml.Serialization.SoapElementAttribute("success")]
         public bool RemoveSMSKeyword(int acno, int subacno, string keyword) {
             object[] results = this.Invoke("RemoveSMSKeyword", new object[] {
@@ -1640,7 +1640,7 @@ namespace NotifyApp.GALLENEXMailCore {
             }
         }
         
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:mailcoreapi#Hello", RequestNamespace="urn:mailcoreapi", ResponseNamespace="urn:mailcoreapi")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:mailcoreapi#FetchAutoReplyLog", RequestNamespace="urn:mailcoreapi", ResponseNamespace="urn:mailcoreapi")]
         [return: System.Xml.Serialization.SoapElementAttribute("return")]
         public AutoReplyLog[] FetchAutoReplyLog(int acno, int subacno) {
             object[] results = this.Invoke("FetchAutoReplyLog", new object[] {
