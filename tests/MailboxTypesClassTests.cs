@@ -9,7 +9,7 @@ namespace NotifyApp.Tests
         private readonly MailboxTypesClass types = new MailboxTypesClass();
 
         [Fact]
-        public void EachSettingRoundTripsThroughItsLabels()
+        public void EachSettingRoundTripsThroughItsLabelsAndUnlistedOnesMapToNothing()
         {
             var settings = new (Func<int, string> toLabel, Func<string, int> toCode, int codes)[]
             {
@@ -30,6 +30,7 @@ namespace NotifyApp.Tests
                     Assert.Equal(code, setting.toCode(label));
                 }
                 Assert.Equal(-1, setting.toCode("Unlisted"));
+                Assert.Equal("", setting.toLabel(99));
             }
         }
     }

@@ -97,6 +97,7 @@ namespace MailCoreServer
                 writer.WriteStartElement("soap", "Fault", EnvelopeNs);
                 writer.WriteElementString("faultcode", "soap:Server");
                 writer.WriteElementString("faultstring", e.Message);
+                writer.WriteElementString("detail", "");
                 writer.WriteEndElement();
             }
             writer.WriteEndElement();
