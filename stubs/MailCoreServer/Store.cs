@@ -207,34 +207,33 @@ namespace MailCoreServer
 
         public Account FetchAccount(string @ref) => FindAccount(@ref)?.Account;
 
-        public bool ModifyAccount(string @ref, int defspam, int defvirus, int defmaxage, int defspamage, int maxusers, int maxdomains, int maxaliases, int imap, int quota, string status)
+        /// <summary>Changes the account named by ref; false for an unknown ref.</summary>
+        bool SetAccount(string @ref, Action<Account> set)
         {
             Account account = FindAccount(@ref)?.Account;
             if (account == null)
                 return false;
-            account.defspam = defspam;
-            account.defvirus = defvirus;
-            account.defmaxage = defmaxage;
-            account.defspamage = defspamage;
-            account.maxusers = maxusers;
-            account.maxdomains = maxdomains;
-            account.maxaliases = maxaliases;
-            account.imap = imap;
-            account.quota = quota;
-            account.status = status;
+            set(account);
             account.modified = Now();
             return Done();
         }
 
-        public bool SuspendAccount(string @ref, string status)
-        {
-            Account account = FindAccount(@ref)?.Account;
-            if (account == null)
-                return false;
-            account.status = status;
-            account.modified = Now();
-            return Done();
-        }
+        public bool ModifyAccount(string @ref, int defspam, int defvirus, int defmaxage, int defspamage, int maxusers, int maxdomains, int maxaliases, int imap, int quota, string status) =>
+            SetAccount(@ref, account =>
+            {
+                account.defspam = defspam;
+                account.defvirus = defvirus;
+                account.defmaxage = defmaxage;
+                account.defspamage = defspamage;
+                account.maxusers = maxusers;
+                account.maxdomains = maxdomains;
+                account.maxaliases = maxaliases;
+                account.imap = imap;
+                account.quota = quota;
+                account.status = status;
+            });
+
+        public bool SuspendAccount(string @ref, string status) => SetAccount(@ref, account => account.status = status);
 
         public bool RemoveAccount(string @ref)
         {
@@ -336,37 +335,7 @@ namespace MailCoreServer
         public Mailbox[] ListMailboxesForAccount(string @ref) =>
             (FindAccount(@ref)?.Mailboxes ?? new List<MailboxRecord>()).Select(m => m.Mailbox).ToArray();
 
-        public bool ChangePasswordForMailbox(string @ref, string email, string password)
-        {
-            Mailbox mailbox = FindAccount(@ref)?.Mailboxes.Select(m => m.Mailbox).FirstOrDefault(m => m.email == email);
-            if (mailbox == null)
-                return false;
-            mailbox.password = password;
-            mailbox.modified = Now();
-            return Done();
-        }
-
-        public bool ModifyMailbox(string email, string password, int spam, int virus, int level, int maxage, int spamage, int avoptions, int spam_folder_disable, int store_locally, string copy_to, int spamdel)
-        {
-            Mailbox mailbox = FindMailbox(email)?.Mailbox;
-            if (mailbox == null)
-                return false;
-            mailbox.password = password;
-            mailbox.spam = spam;
-            mailbox.virus = virus;
-            mailbox.level = level.ToString();
-            mailbox.maxage = maxage;
-            mailbox.spamage = spamage;
-            mailbox.avoptions = avoptions;
-            mailbox.spam_folder_disable = spam_folder_disable;
-            mailbox.store_locally = store_locally;
-            mailbox.copy_to = copy_to;
-            mailbox.spamdel = spamdel;
-            mailbox.modified = Now();
-            return Done();
-        }
-
-        /// <summary>Sets one field of a mailbox and its modified time; false for an unknown email.</summary>
+        /// <summary>Changes the mailbox named by email and its modified time; false for an unknown email.</summary>
         bool SetMailbox(string email, Action<Mailbox> set)
         {
             Mailbox mailbox = FindMailbox(email)?.Mailbox;
@@ -376,6 +345,25 @@ namespace MailCoreServer
             mailbox.modified = Now();
             return Done();
         }
+
+        public bool ChangePasswordForMailbox(string @ref, string email, string password) =>
+            FindAccount(@ref)?.Mailboxes.Any(m => m.Mailbox.email == email) == true && SetMailbox(email, m => m.password = password);
+
+        public bool ModifyMailbox(string email, string password, int spam, int virus, int level, int maxage, int spamage, int avoptions, int spam_folder_disable, int store_locally, string copy_to, int spamdel) =>
+            SetMailbox(email, mailbox =>
+            {
+                mailbox.password = password;
+                mailbox.spam = spam;
+                mailbox.virus = virus;
+                mailbox.level = level.ToString();
+                mailbox.maxage = maxage;
+                mailbox.spamage = spamage;
+                mailbox.avoptions = avoptions;
+                mailbox.spam_folder_disable = spam_folder_disable;
+                mailbox.store_locally = store_locally;
+                mailbox.copy_to = copy_to;
+                mailbox.spamdel = spamdel;
+            });
 
         public bool ModifyMailboxSpamFolderLimit(string email, int limit) => SetMailbox(email, m => m.spamage = limit);
 
@@ -447,17 +435,6 @@ namespace MailCoreServer
             (FindMailbox(acno, subacno)?.AutoReplyLog ?? new List<AutoReplyLog>()).ToArray();
 
         // SMS
-
-        /// <summary>Changes the account named by ref; false for an unknown ref.</summary>
-        bool SetAccount(string @ref, Action<Account> set)
-        {
-            Account account = FindAccount(@ref)?.Account;
-            if (account == null)
-                return false;
-            set(account);
-            account.modified = Now();
-            return Done();
-        }
 
         public bool AddAccountSMSCredits(string @ref, int credits) => SetAccount(@ref, a => a.sms_credits += credits);
 
